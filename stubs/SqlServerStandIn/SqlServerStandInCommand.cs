@@ -12,6 +12,8 @@ namespace SqlServerStandIn
 	{
 		private static readonly Regex Bracketed = new Regex(@"\[([^\]]*)\]");
 
+		private static readonly Regex ConvertToInt = new Regex(@"CONVERT\(Int,");
+
 		private static readonly Regex Exec = new Regex(@"^EXEC @RETURN_VALUE = (""[^""]+""\.""[^""]+"")(.*)$", RegexOptions.Singleline);
 
 		private static readonly Regex ExecArgument = new Regex(@"@\w+ = (@\w+)");
@@ -55,27 +57,42 @@ namespace SqlServerStandIn
 		}
 
 		/// <summary>
-		/// The PostgreSQL for the forms of T-SQL that LINQ to SQL emits: bracketed names, TOP,
-		/// statements parted by a blank line, SCOPE_IDENTITY() and a procedure's EXEC.
+		/// The PostgreSQL for the forms of T-SQL that LINQ to SQL emits: bracketed names, a
+		/// procedure's EXEC, CONVERT(Int,...), SCOPE_IDENTITY(), statements parted by a blank line
+		/// and TOP.
 		/// </summary>
 		private static string ToPostgreSql(string tsql)
 		{
 			string sql = Bracketed.Replace(tsql.Trim(), "\"$1\"");
 			sql = Exec.Replace(sql, m => "SELECT " + m.Groups[1].Value + "(" + string.Join(", ", ExecArgument.Matches(m.Groups[2].Value).Cast<Match>().Select(a => a.Groups[1].Value)) + ")");
-			sql = sql.Replace("CONVERT(Int,SCOPE_IDENTITY())", "CAST(lastval() AS integer)").Replace("SCOPE_IDENTITY()", "lastval()");
+			for (Match convert = ConvertToInt.Match(sql); convert.Success; convert = ConvertToInt.Match(sql))
+			{
+				int start = convert.Index + convert.Length, end = ScopeEnd(sql, start);
+				sql = sql.Substring(0, convert.Index) + "CAST(" + sql.Substring(start, end - start) + " AS integer)" + sql.Substring(end + 1);
+			}
+			sql = sql.Replace("SCOPE_IDENTITY()", "lastval()");
 			sql = StatementBreak.Replace(sql, ";\n");
 			for (Match top = Top.Match(sql); top.Success; top = Top.Match(sql))
 			{
-				// The LIMIT closes the SELECT that TOP opened: at the end of its statement, or at the
-				// parenthesis that closes it as a subquery.
-				int start = top.Index + top.Length, end = start;
-				for (int depth = 0; end < sql.Length && (depth > 0 || (sql[end] != ')' && sql[end] != ';')); end++)
-				{
-					depth += sql[end] == '(' ? 1 : sql[end] == ')' ? -1 : 0;
-				}
+				// The LIMIT closes the SELECT that TOP opened.
+				int start = top.Index + top.Length, end = ScopeEnd(sql, start);
 				sql = sql.Substring(0, top.Index) + "SELECT " + sql.Substring(start, end - start).TrimEnd() + " LIMIT " + top.Groups[1].Value + sql.Substring(end);
 			}
 			return sql;
+		}
+
+		/// <summary>
+		/// Where the scope that holds <paramref name="start"/> ends: at the parenthesis that closes
+		/// it, or at the end of its statement.
+		/// </summary>
+		private static int ScopeEnd(string sql, int start)
+		{
+			int end = start;
+			for (int depth = 0; end < sql.Length && (depth > 0 || (sql[end] != ')' && sql[end] != ';')); end++)
+			{
+				depth += sql[end] == '(' ? 1 : sql[end] == ')' ? -1 : 0;
+			}
+			return end;
 		}
 
 		public override void Cancel() => this.npgsql.Cancel();

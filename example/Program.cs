@@ -7,7 +7,8 @@ namespace GlobeExample
 
 	/// <summary>
 	/// The library's example: makes rows through GlobeDataContext on the SQL Server stand-in, reads
-	/// them back, changes one value and deletes one row, printing what it read at each step.
+	/// them back, calls the five database functions, changes one value and deletes one row,
+	/// printing what it read at each step.
 	/// </summary>
 	public static class Program
 	{
@@ -22,10 +23,15 @@ namespace GlobeExample
 				new FuelSensor { FuelSensor_SerialNumber = "S-77", CarFuelBox = box };
 				var role = new Role { Role_Name = "Dispatcher", Role_Code = "DISP" };
 				new AccessRole { Role = role, Element = element };
+				new OperationRole { Role = role, Operation = new Operation { Operation_Code = "CAR_VIEW", Operation_Name = "View cars" }, OperationRole_Enable = 1 };
+				var user = new User { User_Login = "dispatcher", User_Password = "secret", Element = new Element { Element_Name = "Dispatcher", Entity = entity } };
+				new ValueElementProperty { Element = element, AppProperty = new AppProperty { AppProperty_Code = "FUEL_NORM" }, ValueElementProperty_Value = "32.5", ValueElementProperty_TimeChange = DateTime.Now };
 				context.Entities.InsertOnSubmit(entity);
 				context.Roles.InsertOnSubmit(role);
 				context.SubmitChanges();
-				Console.WriteLine("Made: element {0}, car {1} on element {2}, fuel box {3}, role {4}", element.Element_ID, car.Car_ID, car.Element_ID, box.CarFuelBox_ID, role.Role_ID);
+				context.UserRoles.InsertOnSubmit(new UserRole { User_ID = user.User_ID, Role = role });
+				context.SubmitChanges();
+				Console.WriteLine("Made: element {0}, car {1} on element {2}, fuel box {3}, role {4}, user {5}", element.Element_ID, car.Car_ID, car.Element_ID, box.CarFuelBox_ID, role.Role_ID, user.User_Login);
 			}
 
 			using (var context = new GlobeDataContext(new SqlServerStandInConnection()))
@@ -40,6 +46,13 @@ namespace GlobeExample
 				{
 					Console.WriteLine("Read: role '{0}' may see {1}", role.Role_Name, string.Join(", ", role.AccessRoles.Select(a => a.Element.Element_Name)));
 				}
+
+				int code = context.User_LogonExt("dispatcher", "secret", "CAR_VIEW");
+				Console.WriteLine("User_LogonExt: {0} ({1})", code, context.ResultOperations.Single(r => r.ResultOperation_Code == code).ResultOperation_Name);
+				Console.WriteLine("Access_SelectSourceSerialNumbers: {0}", string.Join(", ", context.Access_SelectSourceSerialNumbers("dispatcher").Select(r => r.Car_SourceNumber)));
+				Console.WriteLine("Car_GetSourceByGarageNumberExt: {0}", context.Car_GetSourceByGarageNumberExt("G-12", "dispatcher"));
+				Console.WriteLine("GetPropertyValue: {0}", context.GetPropertyValue(car.Element_ID, "FUEL_NORM"));
+				Console.WriteLine("Car_GetElementIDBySourceNumber: {0}", context.Car_GetElementIDBySourceNumber(4012));
 
 				car.Car_Marka = "KAMAZ-65115";
 				context.SubmitChanges();

@@ -1,5 +1,6 @@
 -- The GlobeRSU database for PostgreSQL: schema dbo with one table for each mapped class,
--- the column names and keys of the LINQ to SQL mapping in this folder.
+-- the column names and keys of the LINQ to SQL mapping in this folder; then the meanings of the
+-- logon codes and the five functions that GlobeDataContext calls.
 
 CREATE SCHEMA dbo;
 
@@ -474,3 +475,78 @@ ALTER TABLE dbo."UserRoles" ADD FOREIGN KEY ("Role_ID") REFERENCES dbo."Roles" (
 ALTER TABLE dbo."Users" ADD FOREIGN KEY ("Element_ID") REFERENCES dbo."Elements" ("Element_ID");
 ALTER TABLE dbo."ValueElementProperties" ADD FOREIGN KEY ("AppProperty_ID") REFERENCES dbo."AppProperties" ("AppProperty_ID");
 ALTER TABLE dbo."ValueElementProperties" ADD FOREIGN KEY ("Element_ID") REFERENCES dbo."Elements" ("Element_ID");
+
+-- The meaning of each code that dbo."User_LogonExt" returns.
+INSERT INTO dbo."ResultOperation" ("ResultOperation_Code", "ResultOperation_Severity", "ResultOperation_Name") VALUES
+	(0, 'Info', 'Logon succeeded'),
+	(1, 'Error', 'Unknown login'),
+	(2, 'Error', 'Wrong password'),
+	(3, 'Error', 'Operation not allowed');
+
+-- 1 for an unknown login, 2 for a wrong password, 3 when none of the user's roles may run the
+-- operation p_OpCode, else 0.
+CREATE FUNCTION dbo."User_LogonExt"(p_Login varchar(32), p_Password varchar(2000), p_OpCode varchar(2000))
+RETURNS integer LANGUAGE sql STABLE AS $$
+	SELECT CASE
+		WHEN NOT EXISTS (SELECT 1 FROM dbo."Users" u WHERE u."User_Login" = p_Login) THEN 1
+		WHEN NOT EXISTS (SELECT 1 FROM dbo."Users" u WHERE u."User_Login" = p_Login AND u."User_Password" = p_Password) THEN 2
+		WHEN NOT EXISTS (
+			SELECT 1
+			FROM dbo."Users" u
+			JOIN dbo."UserRoles" ur ON ur."User_ID" = u."User_ID"
+			JOIN dbo."OperationRoles" r ON r."Role_ID" = ur."Role_ID"
+			JOIN dbo."Operations" o ON o."Operation_ID" = r."Operation_ID"
+			WHERE u."User_Login" = p_Login AND u."User_Password" = p_Password
+				AND r."OperationRole_Enable" = 1 AND o."Operation_Code" = p_OpCode) THEN 3
+		ELSE 0
+	END
+$$;
+
+-- Whether a login may see an element: one of its user's roles has an access row for that
+-- element, or one with no element for the element's entity.
+CREATE FUNCTION dbo."Access_MaySeeElement"(p_Login varchar(32), p_ElementID integer)
+RETURNS boolean LANGUAGE sql STABLE AS $$
+	SELECT EXISTS (
+		SELECT 1
+		FROM dbo."Users" u
+		JOIN dbo."UserRoles" ur ON ur."User_ID" = u."User_ID"
+		JOIN dbo."AccessRoles" a ON a."Role_ID" = ur."Role_ID"
+		WHERE u."User_Login" = p_Login
+			AND (a."Element_ID" = p_ElementID
+				OR (a."Element_ID" IS NULL
+					AND a."Entity_ID" = (SELECT e."Entity_ID" FROM dbo."Elements" e WHERE e."Element_ID" = p_ElementID))))
+$$;
+
+-- Each source number of a car that the login may see, once.
+CREATE FUNCTION dbo."Access_SelectSourceSerialNumbers"(p_Login varchar(32))
+RETURNS TABLE ("Car_SourceNumber" integer) LANGUAGE sql STABLE AS $$
+	SELECT DISTINCT c."Car_SourceNumber"
+	FROM dbo."Cars" c
+	WHERE c."Car_SourceNumber" IS NOT NULL AND dbo."Access_MaySeeElement"(p_Login, c."Element_ID")
+$$;
+
+-- The source number of the car with that garage number when the login may see it, else NULL.
+CREATE FUNCTION dbo."Car_GetSourceByGarageNumberExt"(p_GarageNumber varchar(32), p_Login varchar(32))
+RETURNS integer LANGUAGE sql STABLE AS $$
+	SELECT c."Car_SourceNumber"
+	FROM dbo."Cars" c
+	WHERE c."Car_GarageNumber" = p_GarageNumber AND dbo."Access_MaySeeElement"(p_Login, c."Element_ID")
+	LIMIT 1
+$$;
+
+-- The element's latest value of the application property with that code, else NULL.
+CREATE FUNCTION dbo."GetPropertyValue"(p_ElementID integer, p_PropertyCode varchar(250))
+RETURNS varchar LANGUAGE sql STABLE AS $$
+	SELECT v."ValueElementProperty_Value"
+	FROM dbo."ValueElementProperties" v
+	JOIN dbo."AppProperties" p ON p."AppProperty_ID" = v."AppProperty_ID"
+	WHERE v."Element_ID" = p_ElementID AND p."AppProperty_Code" = p_PropertyCode
+	ORDER BY v."ValueElementProperty_TimeChange" DESC NULLS LAST
+	LIMIT 1
+$$;
+
+-- The element id of the car with that source number, else NULL.
+CREATE FUNCTION dbo."Car_GetElementIDBySourceNumber"(p_SourceNumber integer)
+RETURNS integer LANGUAGE sql STABLE AS $$
+	SELECT c."Element_ID" FROM dbo."Cars" c WHERE c."Car_SourceNumber" = p_SourceNumber LIMIT 1
+$$;

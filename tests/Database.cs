@@ -6,7 +6,8 @@ namespace Navigator.Cyvotix.Globe.Tests
 	using SqlServerStandIn;
 
 	/// <summary>
-	/// Tests that run GlobeDataContext on the SQL Server stand-in; each starts from empty tables.
+	/// Tests that run GlobeDataContext on the SQL Server stand-in; each starts from empty tables, but
+	/// for the logon codes in ResultOperation.
 	/// </summary>
 	public abstract class DatabaseTests
 	{
@@ -14,7 +15,7 @@ namespace Navigator.Cyvotix.Globe.Tests
 		{
 			using (var context = NewContext())
 			{
-				Execute("TRUNCATE " + string.Join(", ", context.Mapping.GetTables().Select(t => "[" + t.TableName.Replace(".", "].[") + "]")) + " RESTART IDENTITY CASCADE");
+				Execute("TRUNCATE " + string.Join(", ", context.Mapping.GetTables().Where(t => t.RowType.Type != typeof(ResultOperation)).Select(t => "[" + t.TableName.Replace(".", "].[") + "]")) + " RESTART IDENTITY CASCADE");
 			}
 		}
 
